@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -11,6 +10,7 @@ public class Site {
 
     public const string Url = "http://127.0.0.1:8080/";
     const string Prefix = "ctl00$ContentPlaceHolder1$";
+    const string Connection = "Server=127.0.0.1;Port=3306;Database=wo;User ID=wo;Password=wo";
 
     readonly HttpClient http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, CookieContainer = new CookieContainer() }) {
         BaseAddress = new System.Uri(Url), Timeout = System.TimeSpan.FromMinutes(2) };
@@ -58,6 +58,12 @@ public class Site {
         return m.Success ? m.Groups[1].Value : null;
     }
 
+    /// <summary>The value of the input with this server id.</summary>
+    public string Value(string id) {
+        string tag = Regex.Match(Html, "<input [^>]*id=\"ctl00_ContentPlaceHolder1_" + id + "\"[^>]*>").Value;
+        return WebUtility.HtmlDecode(Attribute(tag, "value") ?? "");
+    }
+
     /// <summary>Whether the popup panel is shown, over its background layer.</summary>
     public bool Shows(string panel) {
         string tag = Regex.Match(Html, "<div id=\"ctl00_ContentPlaceHolder1_" + panel + "\"[^>]*>").Value;
@@ -68,7 +74,7 @@ public class Site {
     }
 
     public static int Execute(string sql, params object[] values) {
-        using var connection = new MySqlConnection("Server=127.0.0.1;Port=3306;Database=wo;User ID=wo;Password=wo");
+        using var connection = new MySqlConnection(Connection);
         connection.Open();
         using var command = new MySqlCommand(sql, connection);
         for (int i = 0; i < values.Length; i++) {
@@ -89,16 +95,11 @@ public class Site {
         return wo;
     }
 
-    public static string Rows(string sql, object wo) {
-        using var connection = new MySqlConnection("Server=127.0.0.1;Port=3306;Database=wo;User ID=wo;Password=wo");
+    public static object Scalar(string sql, object wo) {
+        using var connection = new MySqlConnection(Connection);
         connection.Open();
         using var command = new MySqlCommand(sql, connection);
         command.Parameters.AddWithValue("@p0", wo);
-        using var reader = command.ExecuteReader();
-        var rows = new List<string>();
-        while (reader.Read()) {
-            rows.Add(string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => reader.GetValue(i).ToString())));
-        }
-        return string.Join("\n", rows);
+        return command.ExecuteScalar();
     }
 }
