@@ -86,10 +86,10 @@ public class Site {
     static int next = System.Environment.ProcessId % 1000 * 1000;
 
     /// <summary>Writes a new work order (a customer and a tax code of its own) and returns its number.</summary>
-    public static int NewWorkOrder(string customer = "Acme Company", decimal taxRate = 0.0825m) {
+    public static int NewWorkOrder() {
         int wo = 900000 + System.Threading.Interlocked.Increment(ref next);
-        Execute("INSERT INTO CUSTOMERS VALUES (@p0, @p1, @p2)", "C" + wo, customer, "buyer" + wo + "@example.com");
-        Execute("INSERT INTO TAX_CODES VALUES (@p0, @p1)", "T" + wo, taxRate);
+        Execute("INSERT INTO CUSTOMERS VALUES (@p0, @p1, @p2)", "C" + wo, "Acme Company", "buyer" + wo + "@example.com");
+        Execute("INSERT INTO TAX_CODES VALUES (@p0, @p1)", "T" + wo, 0.0825m);
         Execute("INSERT INTO WORK_ORDERS VALUES (@p0, @p1, 'Repair', 'M-100', 'S-200', 'Chiller', 'INV7', 'Leaks', @p2)",
             wo, "C" + wo, "T" + wo);
         return wo;
