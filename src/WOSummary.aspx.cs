@@ -116,9 +116,9 @@ public class WOSummary : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
 
             using (MySqlDataReader totals = Query(connection,
                 "SELECT (SELECT COALESCE(SUM(QTY), 0) FROM WO_PARTS WHERE WO_NO = @p0), " +
-                "(SELECT COALESCE(SUM(QTY * UNIT_PRICE), 0) FROM WO_PARTS WHERE WO_NO = @p0), " +
+                "(SELECT COALESCE(SUM(ROUND(QTY * UNIT_PRICE, 2)), 0) FROM WO_PARTS WHERE WO_NO = @p0), " +
                 "(SELECT COALESCE(SUM(HOURS), 0) FROM WO_LABOR WHERE WO_NO = @p0), " +
-                "(SELECT COALESCE(SUM(HOURS * RATE), 0) FROM WO_LABOR WHERE WO_NO = @p0), " +
+                "(SELECT COALESCE(SUM(ROUND(HOURS * RATE, 2)), 0) FROM WO_LABOR WHERE WO_NO = @p0), " +
                 "(SELECT COALESCE(SUM(QTY), 0) FROM WO_ADDL_CHARGES WHERE WO_NO = @p0), " +
                 "(SELECT COALESCE(SUM(AMOUNT), 0) FROM WO_ADDL_CHARGES WHERE WO_NO = @p0)", this.WorkOrder)) {
                 totals.Read();

@@ -36,6 +36,21 @@ public class SummaryTests {
     }
 
     [Fact]
+    public void TotalAddsUpTheAmountsShown() {
+        int wo = Site.NewWorkOrder();
+        // 0.5 x 12.25 = 6.125 and 1.25 x 85.50 = 106.875: each line counts in cents, 6.13 + 106.88 = 113.01.
+        Site.Execute("INSERT INTO WO_PARTS (WO_NO, QTY, UNIT_PRICE) VALUES (@p0, 0.5, 12.25)", wo);
+        Site.Execute("INSERT INTO WO_LABOR (WO_NO, HOURS, RATE) VALUES (@p0, 1.25, 85.50)", wo);
+
+        var site = new Site().Get("WOSummary.aspx?WO=" + wo);
+
+        Assert.Equal("6.13", site.Text("lblPtsAmt"));
+        Assert.Equal("106.88", site.Text("lblLbrAmt"));
+        Assert.Equal("9.32", site.Text("lblTaxAmt"));
+        Assert.Equal("122.33", site.Text("lblTotalAmt"));
+    }
+
+    [Fact]
     public void WorkOrderWithoutLinesShowsZeroTotals() {
         var site = new Site().Get("WOSummary.aspx?WO=" + Site.NewWorkOrder());
         foreach (string amount in new[] { "lblPtsAmt", "lblLbrAmt", "lblAddlAmt", "lblTaxAmt", "lblTotalAmt" }) {
