@@ -15,12 +15,14 @@ start() {
         CREATE USER IF NOT EXISTS 'wo'@'127.0.0.1' IDENTIFIED BY 'wo';
         GRANT ALL ON wo.* TO 'wo'@'127.0.0.1';"
     mysql wo < db/schema.sql
+    # nginx first: when the site is already up it stops here, before run/mono.pid is written over.
+    nginx -p "$PWD" -c conf/nginx.conf
     fastcgi-mono-server4 /applications=/:"$PWD/web" /socket=tcp:127.0.0.1:9000 >run/mono.log 2>&1 &
     echo $! >run/mono.pid
-    nginx -p "$PWD" -c conf/nginx.conf
     # The first request compiles the master page.
     for i in $(seq 60); do
         curl -sf -o /dev/null http://127.0.0.1:8080/WOSummary.aspx && break
+        [ "$i" -lt 60 ] || { echo "The site did not answer: see run/mono.log" >&2; exit 1; }
         sleep 1
     done
     echo "Open http://127.0.0.1:8080/WOSummary.aspx?WO=<number>"
