@@ -1,3 +1,6 @@
+using System;
+using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class SummaryTests {
@@ -33,6 +36,11 @@ public class SummaryTests {
         Assert.DoesNotContain("lblCustNo", site.Html);
         Assert.DoesNotContain("lblEml", site.Html);
         Assert.DoesNotContain("C" + wo, site.Html);
+        // Nor can they be read in the view state that carries them to the postbacks.
+        string viewState = Encoding.Latin1.GetString(Convert.FromBase64String(
+            Regex.Match(site.Html, "id=\"__VIEWSTATE\" value=\"([^\"]*)\"").Groups[1].Value));
+        Assert.DoesNotContain("C" + wo, viewState);
+        Assert.DoesNotContain("service@example.com", viewState);
     }
 
     [Fact]
