@@ -102,7 +102,7 @@ public class WOSummary : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
                     return;
                 }
                 this.lblCustNo.Text = wo.GetString(0);
-                this.lblName.Text = wo.GetString(1);
+                this.lblName.Text = HttpUtility.HtmlEncode(wo.GetString(1));
                 this.lblTaskName.Text = Field(wo, 2);
                 this.lblModel.Text = Field(wo, 3);
                 this.lblSerial.Text = Field(wo, 4);
@@ -178,7 +178,7 @@ public class WOSummary : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
         using (MySqlConnection connection = Open())
         using (MySqlDataReader customer = Query(connection, "SELECT EMAIL FROM CUSTOMERS WHERE CUST_NO = @p0",
             this.lblCustNo.Text)) {
-            this.txtEmailAddr.Text = customer.Read() ? Field(customer, 0) : "";
+            this.txtEmailAddr.Text = customer.Read() && !customer.IsDBNull(0) ? customer.GetString(0) : "";
         }
         this.ModalPopupExtender2.Show();
     }
@@ -204,7 +204,7 @@ public class WOSummary : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
         foreach (string[] row in rows) {
             body.Append("<tr>");
             foreach (string cell in row) {
-                body.Append("<td>").Append(HttpUtility.HtmlEncode(cell)).Append("</td>");
+                body.Append("<td>").Append(cell).Append("</td>");
             }
             body.Append("</tr>");
         }
@@ -215,7 +215,7 @@ public class WOSummary : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
             if (this.lblEmlCC.Text != "") {
                 mail.CC.Add(this.lblEmlCC.Text);
             }
-            mail.Subject = this.lblTitle.Text;
+            mail.Subject = HttpUtility.HtmlDecode(this.lblTitle.Text);
             mail.IsBodyHtml = true;
             mail.Body = body.ToString();
             using (MySqlConnection connection = Open())
@@ -251,8 +251,9 @@ public class WOSummary : System.Web.UI.Page, System.Web.SessionState.IRequiresSe
         return command.ExecuteReader();
     }
 
+    /// <summary>The column's text as HTML for a label ("" for NULL).</summary>
     private static string Field(MySqlDataReader reader, int i) {
-        return reader.IsDBNull(i) ? "" : reader.GetString(i);
+        return reader.IsDBNull(i) ? "" : HttpUtility.HtmlEncode(reader.GetString(i));
     }
 
     private static string Quantity(decimal value) {

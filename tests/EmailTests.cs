@@ -35,6 +35,7 @@ public class EmailTests {
         try {
             Site.Execute("UPDATE EMAIL_SETTINGS SET PORT_NO = @p0, CC_ADDR = @p1", ((IPEndPoint)listener.LocalEndpoint).Port, cc);
             int wo = Site.NewWorkOrder();
+            Site.Execute("UPDATE CUSTOMERS SET NAME = 'Acme & Sons' WHERE CUST_NO = @p0", "C" + wo);
             Site.Execute("INSERT INTO WO_PARTS (WO_NO, QTY, UNIT_PRICE) VALUES (@p0, 4, 2.50)", wo);
             if (signed) {
                 Site.Execute("INSERT INTO WO_SIGNATURES VALUES (@p0, 'Jane Doe', 'x', 'PNG!', 'phone', NOW())", wo);
@@ -48,7 +49,7 @@ public class EmailTests {
             Assert.False(site.Shows("Panel3"));
             Assert.True(message.Wait(30000));
             Assert.Contains("To: to" + wo + "@example.com", message.Result);
-            Assert.Contains("Subject: Work Order " + wo + " - Acme Company", message.Result);
+            Assert.Contains("Subject: Work Order " + wo + " - Acme & Sons", message.Result);
             return message.Result;
         } finally {
             listener.Stop();
@@ -61,6 +62,7 @@ public class EmailTests {
         string message = SendTicket("office@example.com", true);
         Assert.Contains("From: service@example.com", message);
         Assert.Contains("Cc: office@example.com", message);
+        Assert.Contains("<td>Customer</td><td>Acme &amp; Sons</td>", message);
         Assert.Contains("<td>Parts</td><td>4</td><td>10.00</td>", message);
         Assert.Contains("<td>Sales tax ( T", message);
         Assert.Contains("<td>Total</td><td></td><td>10.83</td>", message);

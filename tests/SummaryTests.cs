@@ -11,6 +11,7 @@ public class SummaryTests {
         Site.Execute("INSERT INTO WO_PARTS (WO_NO, QTY, UNIT_PRICE) VALUES (@p0, 2, 12.50), (@p0, 3, 1.99)", wo);
         Site.Execute("INSERT INTO WO_LABOR (WO_NO, HOURS, RATE) VALUES (@p0, 1.5, 80)", wo);
         Site.Execute("INSERT INTO WO_ADDL_CHARGES (WO_NO, DESCRIPTION, QTY, AMOUNT) VALUES (@p0, 'Trip', 1, 35)", wo);
+        Site.Execute("UPDATE WORK_ORDERS SET PROBLEM = 'Leaks at <valve 2>' WHERE WO_NO = @p0", wo);
 
         var site = new Site().Get("WOSummary.aspx?WO=" + wo);
 
@@ -20,7 +21,7 @@ public class SummaryTests {
         Assert.Equal("S-200", site.Text("lblSerial"));
         Assert.Equal("Chiller", site.Text("lblEqpDesc"));
         Assert.Equal("INV7", site.Text("lblInvcCode"));
-        Assert.Equal("Leaks", site.Text("lblProblem"));
+        Assert.Equal("Leaks at &lt;valve 2&gt;", site.Text("lblProblem"));
         Assert.Equal("Work Order " + wo + " - Acme Company", site.Text("lblTitle"));
         // Parts 25.00 + 5.97, labor 120.00, additional 35.00; tax 8.25 % of 185.97 = 15.342525.
         Assert.Equal("5", site.Text("lblPtsQty"));
