@@ -40,12 +40,13 @@ public class PageTests {
 
     /// <summary>Runs node on the script and returns what it printed; fails on an error.</summary>
     static string Node(string options, string script) {
-        string file = Path.GetTempFileName() + ".js";
+        string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".js");
         File.WriteAllText(file, script);
         var node = Process.Start(new ProcessStartInfo("node", options + " " + file) {
             RedirectStandardOutput = true, RedirectStandardError = true });
         string output = node.StandardOutput.ReadToEnd(), error = node.StandardError.ReadToEnd();
         node.WaitForExit();
+        File.Delete(file);
         Assert.True(node.ExitCode == 0, error);
         return output.Trim();
     }
